@@ -10,7 +10,7 @@ namespace Autodesk.DesignReview.Core
     {
         DesignReviewRibbonImp _ribbon;
         public const int WM_COMMAND = 0x111;
-        public const int ID_CONTEXT_MENU = 0xE145;
+        public const int ID_CONTEXT_HELP = 0xE145;
 
         public RibbonHostService(DesignReviewRibbonImp ribbon)
         {
@@ -52,7 +52,7 @@ namespace Autodesk.DesignReview.Core
             Process currentProcess = Process.GetCurrentProcess();
             IntPtr currentWindow = currentProcess.MainWindowHandle;
             IntPtr cmd = Marshal.StringToHGlobalAuto(helpTopic);
-            NativeMethods.SendMessage(currentWindow, WM_COMMAND, ID_CONTEXT_MENU, cmd);
+            NativeMethods.SendMessage(currentWindow, WM_COMMAND, ID_CONTEXT_HELP, cmd);
             Marshal.FreeHGlobal(cmd);
         }
 
